@@ -2062,5 +2062,19 @@ namespace DALDETRO
         }
 
         #endregion
+
+        /// <summary>
+        /// Reads the setting whose property is named name, such as "Zone1" or "CT_2_Delay_1", for
+        /// the code that handles the settings of one kind in a loop.
+        /// </summary>
+        public string GetByName(string name)
+        {
+            return (string)typeof(nvRam).GetProperty(name).GetValue(this, null);
+        }
+
+        public void SetByName(string name, string value)
+        {
+            typeof(nvRam).GetProperty(name).SetValue(this, value, null);
+        }
     }
 }
