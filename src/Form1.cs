@@ -321,7 +321,10 @@ namespace DALDETRO
 		/// in every case except No.
 		/// </summary>
 		private void Form1_FormClosing(object sender, FormClosingEventArgs e)
-		{	if (toolStripStatusLabel1.Text != "No File Loaded" )
+		{	// Application.Exit below raises this event again (Mono does not guard against that); that
+			// call has nothing more to do.
+			if (e.CloseReason == CloseReason.ApplicationExitCall) return;
+			if (toolStripStatusLabel1.Text != "No File Loaded" )
 			{
 				string message = " Do you want to save any changes to: \r\n" + toolStripStatusLabel1.Text + "    ";
 				const string caption = " CAT-800V3 Repeater Controller Editor";
