@@ -957,15 +957,15 @@ namespace DALDETRO
 		private void LoadEmpty()
 		{
 			nvRam myLoadDefs = new nvRam();
-			myLoadDefs.Zone1 = "0,0,0,0,0,0,0";
-			myLoadDefs.Zone2 = "0,0,0,0,0,0,0";
-			myLoadDefs.Zone3 = "0,0,0,0,0,0,0";
-			myLoadDefs.Zone4 = "0,0,0,0,0,0,0";
-			myLoadDefs.Zone5 = "0,0,0,0,0,0,0";
-			myLoadDefs.Zone6 = "0,0,0,0,0,0,0";
-			myLoadDefs.Zone7 = "0,0,0,0,0,0,0";
-			myLoadDefs.Zone8 = "0,0,0,0,0,0,0";
-			myLoadDefs.Zone9 = "0,0,0,0,0,0,0";
+			myLoadDefs.Zone1 = "0,0,0,0,0,0,0,0";
+			myLoadDefs.Zone2 = "0,0,0,0,0,0,0,0";
+			myLoadDefs.Zone3 = "0,0,0,0,0,0,0,0";
+			myLoadDefs.Zone4 = "0,0,0,0,0,0,0,0";
+			myLoadDefs.Zone5 = "0,0,0,0,0,0,0,0";
+			myLoadDefs.Zone6 = "0,0,0,0,0,0,0,0";
+			myLoadDefs.Zone7 = "0,0,0,0,0,0,0,0";
+			myLoadDefs.Zone8 = "0,0,0,0,0,0,0,0";
+			myLoadDefs.Zone9 = "0,0,0,0,0,0,0,0";
 			myLoadDefs.CodeControlCode1 = "";
 			myLoadDefs.CodeControlCode2 = "";
 			myLoadDefs.CodeControlCode3 = "";

@@ -26,21 +26,18 @@ namespace DALDETRO.Tests
 			return ((StatusStrip)Ui.Field(form, "statusStrip1")).Items[0].Text;
 		}
 
-		private static Dictionary<string, string> AllValues()
-		{
-			nvRam nvram = new nvRam();
-			return typeof(nvRam).GetProperties().ToDictionary(p => p.Name, p => nvram.GetByName(p.Name));
-		}
-
 		[Fact]
 		public void WindowPositionIsKeptAcrossAClose()
 		{
 			Ui.OnOwnThread(() =>
 			{
-				Form1 form = Ui.Editor();
-				form.Top = 123;
-				form.Left = 45;
-				Ui.Run(() => form.Close());
+				Form1 form = new Form1();
+				Ui.Run(() => Application.Run(form), main =>
+				{
+					main.Top = 123;
+					main.Left = 45;
+					main.Close();
+				});
 				Assert.True(form.IsDisposed);
 				Settings.Default.Reload();
 				Form1 next = new Form1();
@@ -72,7 +69,7 @@ namespace DALDETRO.Tests
 			Form1 form = Ui.EditorWithDefaults();
 			nvRam nvram = new nvRam();
 			nvram.UserMac1 = "1,A0,6511,0000,0000,0000,0000,0000,0000,0000,0000,0000,0000,0000,0000,0000,0000,0000,Read #1 & #2, both";
-			Dictionary<string, string> saved = AllValues();
+			Dictionary<string, string> saved = Ui.Values();
 			string path = Temp("saved.ini");
 			Ui.Click(form, "tbSaveToFile", Ui.Choose(path));
 			Assert.Equal(path, FileLabel(form));
@@ -80,7 +77,7 @@ namespace DALDETRO.Tests
 
 			foreach (string name in saved.Keys) nvram.SetByName(name, "changed");
 			Ui.Click(form, "tbOpenFile", Ui.Choose(path));
-			Assert.Equal(saved, AllValues());
+			Assert.Equal(saved, Ui.Values());
 		}
 
 		[Fact]
@@ -122,12 +119,17 @@ namespace DALDETRO.Tests
 		{
 			Ui.OnOwnThread(() =>
 			{
-				Form1 form = Ui.EditorWithDefaults();
-				Ui.Run(() => form.Close(), Ui.Answer("Cancel"));
-				Assert.True(form.Visible);
-
 				string path = Temp("closing.ini");
-				Ui.Run(() => form.Close(), Ui.Answer("Yes"), Ui.Choose(path));
+				bool keptOpen = false;
+				Form1 form = new Form1();
+				Ui.Run(() => Application.Run(form), main =>
+				{
+					((ToolStrip)Ui.Field(main, "toolStrip1")).Items["tbLoadDefaults"].PerformClick();
+					main.Close();
+					keptOpen = main.Visible;
+					main.Close();
+				}, Ui.Answer("Yes"), Ui.Answer("Cancel"), Ui.Answer("Yes"), Ui.Choose(path));
+				Assert.True(keptOpen);
 				Assert.True(form.IsDisposed);
 				Assert.Contains("ZONE-1=1,0,1,0,1,1,0,1", File.ReadAllLines(path));
 			});

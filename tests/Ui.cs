@@ -24,6 +24,15 @@ namespace DALDETRO.Tests
 		/// </summary>
 		public static List<string> Messages = new List<string>();
 
+		/// <summary>
+		/// Every setting of the editor by its nvRam property name.
+		/// </summary>
+		public static Dictionary<string, string> Values()
+		{
+			nvRam nvram = new nvRam();
+			return typeof(nvRam).GetProperties().ToDictionary(p => p.Name, p => nvram.GetByName(p.Name));
+		}
+
 		public static Form1 Editor()
 		{
 			Form1 form = new Form1();
