@@ -6,7 +6,7 @@ namespace DALDETRO
 	/// </summary>
 	public class UserMacros : EditForm
 	{
-		public UserMacros() : base("CAT-800 User Macros", 80, 900)
+		public UserMacros() : base("CAT-800 User Macros", 70, 1000)
 		{
 			AddTexts("User", "UserMac", 30);
 			LoadValues();
