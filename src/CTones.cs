@@ -17,14 +17,14 @@ namespace DALDETRO
 
 		public CTones() : base("CAT-800 Courtesy Tones", 140, 0)
 		{
-			Label[] headings = new Label[8];
+			Label[] labels = new Label[8];
 			for (int f = 0; f < 8; f++)
 			{
-				headings[f] = new Label();
-				headings[f].Size = new Size(90, 44);
-				headings[f].Text = Headings[f];
+				labels[f] = new Label();
+				labels[f].Size = new Size(90, 44);
+				labels[f].Text = Headings[f];
 			}
-			AddRow("", headings);
+			AddRow("", labels);
 			for (int tone = 1; tone <= 8; tone++)
 			{
 				ComboBox[] combos = new ComboBox[8];

@@ -73,7 +73,6 @@ namespace DALDETRO.Tests
 			Assert.Equal("CAT-800V3 Download Failed. ", Ui.Messages.Single());
 			// The editor is left blank, each zone with its eight values.
 			Assert.Equal("0,0,0,0,0,0,0,0", new nvRam().Zone9);
-			controller.Start();
 		}
 
 		[Fact]

@@ -17,8 +17,7 @@ namespace DALDETRO.Tests
 		{
 			string dir = Path.Combine(Path.GetTempPath(), "daldetro-tests");
 			Directory.CreateDirectory(dir);
-			string path = Path.Combine(dir, Guid.NewGuid().ToString("N") + name);
-			return path;
+			return Path.Combine(dir, Guid.NewGuid().ToString("N") + name);
 		}
 
 		private static string FileLabel(Form1 form)
