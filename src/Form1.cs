@@ -333,12 +333,14 @@ namespace DALDETRO
 				result = MessageBox.Show(message, caption, buttons, MessageBoxIcon.Question);
 				if (result == System.Windows.Forms.DialogResult.Yes)
 				{
-					// SaveFile returns nothing, so the exit goes ahead whether or not the save
-					// dialog was confirmed.
-					SaveFile();
-					CloseUsbDevice();
-					UsbDevice.Exit();
-					Application.Exit();
+					// A cancelled save dialog keeps the form open, as Cancel does.
+					if (SaveFile())
+					{
+						CloseUsbDevice();
+						UsbDevice.Exit();
+						Application.Exit();
+					}
+					else e.Cancel = true;
 				}
 				else if (result == System.Windows.Forms.DialogResult.No)
 				{
@@ -1313,17 +1315,19 @@ namespace DALDETRO
 				openFileDialog1.InitialDirectory = Environment.GetFolderPath(System.Environment.SpecialFolder.Personal) + "\\" + "CAT FILES" + "\\" + "CAT-800V3" ;
 				if (openFileDialog1.ShowDialog() == System.Windows.Forms.DialogResult.OK)
 				{
+					string label = toolStripStatusLabel1.Text;
 					if (CheckFileName(openFileDialog1.FileName))
 					{
 						Cursor.Current = Cursors.WaitCursor;
-						ReadINIFile(openFileDialog1.FileName);
-						// ReadINIFile's result is not checked here. The buttons are enabled and
-						// FileLoaded is set after any file that passes CheckFileName, including
-						// one that ReadINIFile refused.
-						ShowButtons(true);               // Enable Buttons.
-						// Set only by a successful-looking file open. Load Defaults and Download
-						// do not set it.
-						FileLoaded = true;
+						// A file that ReadINIFile refused leaves the buttons, FileLoaded and the
+						// file label as they were before.
+						if (ReadINIFile(openFileDialog1.FileName))
+						{
+							ShowButtons(true);               // Enable Buttons.
+							// Set only by a file open. Load Defaults and Download do not set it.
+							FileLoaded = true;
+						}
+						else toolStripStatusLabel1.Text = label;
 						this.Cursor = Cursors.Default;
 					}
 				}
@@ -2027,9 +2031,9 @@ namespace DALDETRO
 		/// <summary>
 		/// The dialog suggests the current file label as the name. That is a full path after Open,
 		/// "CAT-800V3 Default.ini" after Load Defaults, and empty after a download. Cancelling the
-		/// dialog writes nothing and leaves the label unchanged.
+		/// dialog writes nothing, leaves the label unchanged and returns false.
 		/// </summary>
-		private void SaveFile()
+		private bool SaveFile()
 		{
 			saveFileDialog1.FileName = toolStripStatusLabel1.Text;
 			saveFileDialog1.FilterIndex = 1;
@@ -2042,7 +2046,9 @@ namespace DALDETRO
 				// next time.
 				toolStripStatusLabel1.Text = saveFileDialog1.FileName;
 				toolStripStatusLabel2.Text = "";
+				return true;
 			}
+			return false;
 		}
 
         /// <summary>

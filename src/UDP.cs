@@ -57,6 +57,7 @@ namespace DALDETRO
 
             // Draw line.
              e.Graphics.DrawLine(blackPen,65, 430, 600, 430);
+            blackPen.Dispose();
         }
 
         private void timer1_Tick(object sender, EventArgs e)
@@ -82,6 +83,7 @@ namespace DALDETRO
 
                 Application.DoEvents();
                 System.Threading.Thread.Sleep(200);
+                Socket                      socket = null;
                 try
                 {
                     int sendLen, rxLen = 0;
@@ -90,10 +92,9 @@ namespace DALDETRO
                     byte[] rxBuff = new byte[64];
                     LoginOK = false;
 
-                    IPHostEntry                 HostDns = Dns.GetHostEntry(ip);
-                    IPEndPoint                  RemoteEP = new IPEndPoint(HostDns.AddressList[0], Convert.ToInt32(NV.IPUDPPortNum));
+                    IPEndPoint                  RemoteEP = new IPEndPoint(ip, Convert.ToInt32(NV.IPUDPPortNum));
                     EndPoint                    RxEP = RemoteEP;
-                    Socket                      socket = new Socket(RemoteEP.Address.AddressFamily, SocketType.Dgram, ProtocolType.Udp);
+                    socket = new Socket(RemoteEP.Address.AddressFamily, SocketType.Dgram, ProtocolType.Udp);
 
                     sendLen = socket.SendTo(SndBuff, SndBuff.Length, SocketFlags.None, RemoteEP);
                     socket.ReceiveTimeout = 1000;
@@ -124,11 +125,14 @@ namespace DALDETRO
                         lblPassFail.Text = "Fail";
                         System.Threading.Thread.Sleep(50);
                     }
-                    socket.Close();
                 }
                 catch (Exception ex)
                 {
                     MessageBox.Show(ex.Message);
+                }
+                finally
+                {
+                    if (socket != null) socket.Close();
                 }
             }
             else
@@ -149,8 +153,7 @@ namespace DALDETRO
             int msElapsed = 0;
             Boolean                     result = IPAddress.TryParse(txtPublicAddress.Text, out ip);
 
-            IPHostEntry                 HostDns = Dns.GetHostEntry(ip);
-            IPEndPoint                  RemoteEP = new IPEndPoint(HostDns.AddressList[0], Convert.ToInt16(NV.IPUDPPortNum));
+            IPEndPoint                  RemoteEP = new IPEndPoint(ip, Convert.ToInt32(NV.IPUDPPortNum));
             EndPoint                    RxEP = RemoteEP;
             Socket                      socket = new Socket(RemoteEP.Address.AddressFamily, SocketType.Dgram, ProtocolType.Udp);
             try
@@ -168,7 +171,7 @@ namespace DALDETRO
                     {
                         LoginOK = false;
                         txtLocal.Text = "";
-                        timer1.Enabled = true;
+                        timer1.Enabled = false;
                         btnLogin.Enabled = true;
                         lblPassFail.Text = "N/C";
                         lblPassFail.BackColor = SystemColors.Control;
@@ -243,15 +246,15 @@ namespace DALDETRO
             SndBuff = CreateRequestPacket(Opcodes.Write, remoteFile, Modes.Octet);
             byte[] data = new byte[512];
             byte[] recBuff = new byte[516];
+            Socket socket = null;
 
             try
             {
 
 
-                IPHostEntry HostDns = Dns.GetHostEntry(ip);
-                IPEndPoint RemoteEP = new IPEndPoint(HostDns.AddressList[0], Convert.ToInt16(NV.IPUDPPortNum));
+                IPEndPoint RemoteEP = new IPEndPoint(ip, Convert.ToInt32(NV.IPUDPPortNum));
                 EndPoint RxEP = RemoteEP;
-                Socket socket = new Socket(RemoteEP.Address.AddressFamily, SocketType.Dgram, ProtocolType.Udp);
+                socket = new Socket(RemoteEP.Address.AddressFamily, SocketType.Dgram, ProtocolType.Udp);
 
                 sendLen = socket.SendTo(SndBuff, SndBuff.Length, SocketFlags.None, RemoteEP);
                 socket.ReceiveTimeout = 1000;
@@ -283,10 +286,13 @@ namespace DALDETRO
                     }
                     rxLen = socket.ReceiveFrom(recBuff, ref RxEP);
                 }
-                socket.Close();
             }
             catch 
             {
+            }
+            finally
+            {
+                if (socket != null) socket.Close();
             }
         }
         private byte[] GetFileData(int pckNum)
@@ -345,12 +351,12 @@ namespace DALDETRO
             JunkBuffer[1] = (byte)opCode;
             JunkBuffer[2] = 0xAC;
             JunkBuffer[3] = 0xCA;
-            for (int i = 0; i < login[0].Length; i++)
+            for (int i = 0; i < login[0].Length && i < 16; i++)
             {
                 JunkBuffer[i + 4] = Convert.ToByte(login[0][i]);
             }
             JunkBuffer[20] = 0x2C;
-            for (int i = 0; i < login[1].Length; i++)
+            for (int i = 0; i < login[1].Length && i < 16; i++)
             {
                 JunkBuffer[i + 21] = Convert.ToByte(login[1][i]);
             }
@@ -396,45 +402,54 @@ namespace DALDETRO
             SndBuff = CreateRequestPacket(Opcodes.Read, remoteFile, Modes.Octet);
             byte[] recBuff = new byte[520];
 
-            IPHostEntry                 HostDns = Dns.GetHostEntry(ip);
-            IPEndPoint                  RemoteEP = new IPEndPoint(HostDns.AddressList[0], Convert.ToInt16(NV.IPUDPPortNum));
+            IPEndPoint                  RemoteEP = new IPEndPoint(ip, Convert.ToInt32(NV.IPUDPPortNum));
             EndPoint                    RxEP = RemoteEP;
 
             Socket socket = new Socket(RemoteEP.Address.AddressFamily, SocketType.Dgram, ProtocolType.Udp);
-            
-            sendLen = socket.SendTo(SndBuff, SndBuff.Length, SocketFlags.None, RemoteEP);
-            socket.ReceiveTimeout = 1000;
-            rxLen = socket.ReceiveFrom(recBuff, ref RxEP);
-            while (true)
+            try
             {
-                int opCode = recBuff[2] << 8 & 0xff00 | recBuff[3];
-                if (opCode == currentBlock)
+                sendLen = socket.SendTo(SndBuff, SndBuff.Length, SocketFlags.None, RemoteEP);
+                socket.ReceiveTimeout = 1000;
+                rxLen = socket.ReceiveFrom(recBuff, ref RxEP);
+                while (true)
                 {
-                    WriteData(recBuff, 4, (int)(rxLen - 4));
-                    SndBuff = CreateAckPacket(currentBlock++);
-                    sendLen = socket.SendTo(SndBuff, SndBuff.Length, SocketFlags.None, RemoteEP);
-                }
-                if (rxLen < 516)
-                {
-                    byte cs0 = WorkBuff[9];
-                    byte cs1 = WorkBuff[10];
-                    WorkBuff[9] = 0;
-                    WorkBuff[10] = 0;
-                    uint Sum = 0;
-                    for (int i=0;i< 3772  ;i++)
+                    int opCode = recBuff[2] << 8 & 0xff00 | recBuff[3];
+                    if (opCode == currentBlock)
                     {
-                       Sum=Sum+WorkBuff[i];
+                        WriteData(recBuff, 4, (int)(rxLen - 4));
+                        SndBuff = CreateAckPacket(currentBlock++);
+                        sendLen = socket.SendTo(SndBuff, SndBuff.Length, SocketFlags.None, RemoteEP);
                     }
-                    if ((cs0 == (0xff & (Sum >> 8))) && (cs1 == (0xff & Sum)) )
-                    { Result = true; }
-                    else
-                     { Result = false; }
+                    if (rxLen < 516)
+                    {
+                        byte cs0 = WorkBuff[9];
+                        byte cs1 = WorkBuff[10];
+                        WorkBuff[9] = 0;
+                        WorkBuff[10] = 0;
+                        uint Sum = 0;
+                        for (int i=0;i< 3772  ;i++)
+                        {
+                           Sum=Sum+WorkBuff[i];
+                        }
+                        if ((cs0 == (0xff & (Sum >> 8))) && (cs1 == (0xff & Sum)) )
+                        { Result = true; }
+                        else
+                         { Result = false; }
 
-                    break;
+                        break;
+                    }
+                    rxLen= socket.ReceiveFrom(recBuff, ref RxEP);
                 }
-                rxLen= socket.ReceiveFrom(recBuff, ref RxEP);
             }
-            socket.Close();
+            catch
+            {
+                // A reply that does not come within the receive timeout ends the download as a failure.
+                Result = false;
+            }
+            finally
+            {
+                socket.Close();
+            }
             return Result;
         }
         public void WriteData(byte[] rec, ushort offset, int len)
@@ -444,7 +459,7 @@ namespace DALDETRO
             {
                 if( block > 0 ) block = (ushort)(block - 1); 
                 uint blockPtr = (uint)(block * 512);
-                for (int i=0; i<512; i++)
+                for (int i=0; i<len && i<512; i++)
                 {
                     WorkBuff[(ulong)blockPtr + (ulong)i] = rec[i + (int)offset];
                 }
@@ -520,8 +535,7 @@ namespace DALDETRO
             int                         remainingTimeout = 5000;
             int                         msElapsed = 0;
 
-            IPHostEntry                 HostDns = Dns.GetHostEntry(ip);
-            IPEndPoint                  RemoteEP = new IPEndPoint(HostDns.AddressList[0], Convert.ToInt16(NV.IPUDPPortNum));
+            IPEndPoint                  RemoteEP = new IPEndPoint(ip, Convert.ToInt32(NV.IPUDPPortNum));
             EndPoint                    RxEP = RemoteEP;
             Socket                      socket = new Socket(RemoteEP.Address.AddressFamily, SocketType.Dgram, ProtocolType.Udp);
             try

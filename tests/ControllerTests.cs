@@ -105,6 +105,35 @@ namespace DALDETRO.Tests
 		}
 
 		[Fact]
+		public void InternetWorksOnAPortAbove32767AndReportsAControllerThatStopsReplying()
+		{
+			controller.Stop();
+			controller = new Controller(40000, 4660, 22136);
+			controller.Start();
+			Form1 form = Ui.EditorWithDefaults();
+			nvRam nvram = new nvRam();
+			nvram.IPUDPPortNum = "40000";
+			new UpLoad().PopulateByteBufferForUpload();
+			Array.Copy(UpLoad.ByteBuffer, controller.Image, Controller.ImageSize);
+			string clock = null;
+			Ui.Click(form, "tbInternet", dialog =>
+			{
+				Ui.Field(dialog, "txtPublicAddress").Text = "127.0.0.1";
+				Ui.Press(dialog, "Login");
+				nvram.CodeTimeOfDay = "403";
+				Ui.Press(dialog, "Upload");
+				Ui.Press(dialog, "Set Clock");
+				clock = Ui.Field(dialog, "btnSetCATClock").Text;
+				controller.Stop();
+				Ui.Press(dialog, "Download");
+				Ui.Press(dialog, "OK");
+			}, Ui.Answer("OK"), Ui.Answer("OK"), Ui.Answer("OK"));
+			Assert.Equal(new[] { "Upload Completed OK.", "Download Failed." }, Ui.Messages.Take(2));
+			Assert.Equal("403", ImageText(120));
+			Assert.Equal("Clock Set OK", clock);
+		}
+
+		[Fact]
 		public void InternetRefusesABadAddressAndAWrongPassword()
 		{
 			Form1 form = Ui.EditorWithDefaults();

@@ -108,6 +108,8 @@ namespace DALDETRO.Tests
 
 			Ui.Click(form, "tbOpenFile", Ui.Choose(unknown), Ui.Answer("OK"));
 			Assert.Equal("Error - Incorrect or corrupt CAT-800V3 file.", Ui.Messages.Single());
+			Assert.False(((ToolStrip)Ui.Field(form, "toolStrip1")).Items["tbSaveToFile"].Enabled);
+			Assert.Equal("No File Loaded", FileLabel(form));
 			Ui.Click(form, "tbOpenFile", Ui.Choose(text), Ui.Answer("OK"));
 			Assert.Equal("Error, Filename must contain the extension .ini.", Ui.Messages.Single());
 			Assert.Equal("before", nvram.Zone1);
@@ -119,7 +121,7 @@ namespace DALDETRO.Tests
 			Ui.OnOwnThread(() =>
 			{
 				string path = Temp("closing.ini");
-				bool keptOpen = false;
+				bool keptOpen = false, keptOpenWithoutSave = false;
 				Form1 form = new Form1();
 				Ui.Run(() => Application.Run(form), main =>
 				{
@@ -127,8 +129,11 @@ namespace DALDETRO.Tests
 					main.Close();
 					keptOpen = main.Visible;
 					main.Close();
-				}, Ui.Answer("Yes"), Ui.Answer("Cancel"), Ui.Answer("Yes"), Ui.Choose(path));
+					keptOpenWithoutSave = main.Visible;
+					main.Close();
+				}, Ui.Answer("Yes"), Ui.Answer("Cancel"), Ui.Answer("Yes"), Ui.Answer("Cancel"), Ui.Answer("Yes"), Ui.Choose(path));
 				Assert.True(keptOpen);
+				Assert.True(keptOpenWithoutSave);
 				Assert.True(form.IsDisposed);
 				Assert.Contains("ZONE-1=1,0,1,0,1,1,0,1", File.ReadAllLines(path));
 			});

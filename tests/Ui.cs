@@ -82,6 +82,8 @@ namespace DALDETRO.Tests
 			timer.Interval = 50;
 			timer.Tick += delegate
 			{
+				// A file dialog shows the same window each time: once hidden, it is new again.
+				seen.RemoveWhere(window => !window.Visible);
 				foreach (Form window in Application.OpenForms.Cast<Form>().ToList())
 				{
 					if (next < answers.Length && window.Visible && seen.Add(window))
