@@ -443,7 +443,7 @@ namespace DALDETRO
             }
             catch
             {
-                // A reply that does not come within the receive timeout ends the download as a failure.
+                // A receive that times out or fails ends the download as a failure.
                 Result = false;
             }
             finally
