@@ -45,8 +45,7 @@ namespace DALDETRO
 		/// fixed-size record: zones and codes 8 bytes, timers 2, voice messages 32, IP addresses 4,
 		/// ports 2, username and password 16, courtesy tones 8, schedule entries 8, event macros
 		/// 22, user macros 42 and paging tones 4. The last paging tone ends at 3771, and the
-		/// checksum follows at 3772-3773, so the image is 3774 bytes. PopulateIntoNvram repeats
-		/// many of these numbers as literals, so a change here must be made there too.
+		/// checksum follows at 3772-3773, so the image is 3774 bytes.
 		/// </summary>
 		public static class Offsets
 		{
@@ -2424,43 +2423,43 @@ namespace DALDETRO
 				222-223  not used.
 			*/
 
-			iTemp = (int)WorkBuff[184] + ((int)WorkBuff[185] << 8);  //Program Timer  NVTimerP1TimeOut                // Load Timer 1 - in seconds
+			iTemp = WorkBuff[Offsets.Timer1] + (WorkBuff[Offsets.Timer1 + 1] << 8);  //Program Timer  NVTimerP1TimeOut                // Load Timer 1 - in seconds
 			// Two-byte timers are stored low byte first. Bytes 0x2C, 0x01 at 184-185 give 0x2C +
 			// (0x01 << 8) = 44 + 256 = 300. The largest value a slot can hold is 65535.
 			myNvram.TimerP1TimeOut = iTemp.ToString();
-			iTemp = (int)WorkBuff[186] + ((int)WorkBuff[187] << 8);  //Program Timer  NVTimerP2TimeOut                // Load Timer 2 - in seconds
+			iTemp = WorkBuff[Offsets.Timer2] + (WorkBuff[Offsets.Timer2 + 1] << 8);  //Program Timer  NVTimerP2TimeOut                // Load Timer 2 - in seconds
 			myNvram.TimerP2TimeOut = iTemp.ToString();
-			iTemp = (int)WorkBuff[188] + ((int)WorkBuff[189] << 8);  //Program Timer  NVTimerP3TimeOut                // Load Timer 3 - in seconds
+			iTemp = WorkBuff[Offsets.Timer3] + (WorkBuff[Offsets.Timer3 + 1] << 8);  //Program Timer  NVTimerP3TimeOut                // Load Timer 3 - in seconds
 			myNvram.TimerP3TimeOut = iTemp.ToString();
-			iTemp = (int)WorkBuff[190] + ((int)WorkBuff[191] << 8);  //Program Timer   NVTimerP2Inactive              // Load Timer 2 Inactive Timer - in seconds
+			iTemp = WorkBuff[Offsets.Timer4] + (WorkBuff[Offsets.Timer4 + 1] << 8);  //Program Timer   NVTimerP2Inactive              // Load Timer 2 Inactive Timer - in seconds
 			myNvram.TimerPort2Inactivity = iTemp.ToString();
-			iTemp = (int)WorkBuff[192] + ((int)WorkBuff[193] << 8);  //Program Timer  NVTimerP3Inactive              // Load Timer 3 Inactive Timer - in seconds
+			iTemp = WorkBuff[Offsets.Timer5] + (WorkBuff[Offsets.Timer5 + 1] << 8);  //Program Timer  NVTimerP3Inactive              // Load Timer 3 Inactive Timer - in seconds
 			myNvram.TimerPort3Inactivity = iTemp.ToString();
-			iTemp = (int)WorkBuff[194] + ((int)WorkBuff[195] << 8);  //Program Timer   NVTimerSystemID               // Load Timer ID Code - in seconds
+			iTemp = WorkBuff[Offsets.Timer6] + (WorkBuff[Offsets.Timer6 + 1] << 8);  //Program Timer   NVTimerSystemID               // Load Timer ID Code - in seconds
 			myNvram.TimerSystemID = iTemp.ToString();
 			// The five timers kept in tenths of a second use only the first byte of their two-byte
 			// slot, so their range is 0-255. In LoadDefaults they are the same five timers written
 			// with one decimal place.
-			myNvram.TimerCorDropToCourtesyBeep = rMaps.addPeriod(WorkBuff[196]);  //Program Timer   NVTimerCorBeep                 // Cor To Beep time (10th/sec)
-			myNvram.TimerBeepToPTTDrop = rMaps.addPeriod(WorkBuff[198]);  //Program Timer   NVTimerBeepPTTDrop             // CT Complete To PTT Drop (10th/sec)
-			iTemp = (int)WorkBuff[200] + ((int)WorkBuff[201] << 8);  //Program Timer   NVTimerDTMFSleep               // Sleep Timer
+			myNvram.TimerCorDropToCourtesyBeep = rMaps.addPeriod(WorkBuff[Offsets.Timer7]);  //Program Timer   NVTimerCorBeep                 // Cor To Beep time (10th/sec)
+			myNvram.TimerBeepToPTTDrop = rMaps.addPeriod(WorkBuff[Offsets.Timer8]);  //Program Timer   NVTimerBeepPTTDrop             // CT Complete To PTT Drop (10th/sec)
+			iTemp = WorkBuff[Offsets.Timer9] + (WorkBuff[Offsets.Timer9 + 1] << 8);  //Program Timer   NVTimerDTMFSleep               // Sleep Timer
 			myNvram.TimerDTMFSleep = iTemp.ToString();
-			myNvram.TimerPreVoice = rMaps.addPeriod(WorkBuff[202]);  //Program Timer   NVTimerPreVoice                // Pre Voice Delay (in 10th/sec)
-			myNvram.TimerTurnOnDelay = rMaps.addPeriod(WorkBuff[204]);  //Program Timer   NVTimerTurnOnDelay             // COS Hold Off Timer (in 10th/sec)
-			myNvram.TimerDtmfMutingDelay = rMaps.addPeriod(WorkBuff[206]);  //Program Timer   NVTimerDTMFMuting              // Muting Hold Off After DTMF Tone (10th/sec)
-			iTemp = (int)WorkBuff[208] + ((int)WorkBuff[209] << 8);  //Program Timer  NVTimerTimedMess1
+			myNvram.TimerPreVoice = rMaps.addPeriod(WorkBuff[Offsets.Timer10]);  //Program Timer   NVTimerPreVoice                // Pre Voice Delay (in 10th/sec)
+			myNvram.TimerTurnOnDelay = rMaps.addPeriod(WorkBuff[Offsets.Timer11]);  //Program Timer   NVTimerTurnOnDelay             // COS Hold Off Timer (in 10th/sec)
+			myNvram.TimerDtmfMutingDelay = rMaps.addPeriod(WorkBuff[Offsets.Timer12]);  //Program Timer   NVTimerDTMFMuting              // Muting Hold Off After DTMF Tone (10th/sec)
+			iTemp = WorkBuff[Offsets.Timer13] + (WorkBuff[Offsets.Timer13 + 1] << 8);  //Program Timer  NVTimerTimedMess1
 			myNvram.TimerTimedMessage1 = iTemp.ToString();
-			iTemp = (int)WorkBuff[210] + ((int)WorkBuff[211] << 8);  //Program Timer  NVTimerTimedMess2
+			iTemp = WorkBuff[Offsets.Timer14] + (WorkBuff[Offsets.Timer14 + 1] << 8);  //Program Timer  NVTimerTimedMess2
 			myNvram.TimerTimedMessage2 = iTemp.ToString();
-			iTemp = (int)WorkBuff[212] + ((int)WorkBuff[213] << 8);  //Program Timer  NVTimerTimedMess3
+			iTemp = WorkBuff[Offsets.Timer15] + (WorkBuff[Offsets.Timer15 + 1] << 8);  //Program Timer  NVTimerTimedMess3
 			myNvram.TimerTimedMessage3 = iTemp.ToString();
-			iTemp = (int)WorkBuff[214] + ((int)WorkBuff[215] << 8);  //Program Timer  NVTimerTimedMess4
+			iTemp = WorkBuff[Offsets.Timer16] + (WorkBuff[Offsets.Timer16 + 1] << 8);  //Program Timer  NVTimerTimedMess4
 			myNvram.TimerTimedMessage4 = iTemp.ToString();
-			iTemp = (int)WorkBuff[216] + ((int)WorkBuff[217] << 8); //Program Timer  NVTimerTxMess1
+			iTemp = WorkBuff[Offsets.Timer17] + (WorkBuff[Offsets.Timer17 + 1] << 8); //Program Timer  NVTimerTxMess1
 			myNvram.TimerTxMessageDrop1 = iTemp.ToString();
-			iTemp = (int)WorkBuff[218] + ((int)WorkBuff[219] << 8);  //Program Timer  NVTimerTxMess2
+			iTemp = WorkBuff[Offsets.Timer18] + (WorkBuff[Offsets.Timer18 + 1] << 8);  //Program Timer  NVTimerTxMess2
 			myNvram.TimerTxMessageDrop2 = iTemp.ToString();
-			iTemp = (int)WorkBuff[220] + ((int)WorkBuff[221] << 8);  //Program Timer  NVTimerProgrammingLength
+			iTemp = WorkBuff[Offsets.Timer19] + (WorkBuff[Offsets.Timer19 + 1] << 8);  //Program Timer  NVTimerProgrammingLength
 			myNvram.TimerProgrammingLengrh = iTemp.ToString();
 
 			// Bytes 224 to 238 each hold one setting. Byte 239 (Spare_1) is not read.
@@ -2483,28 +2482,27 @@ namespace DALDETRO
 			myNvram.ConfigOutputSwitch5 = WorkBuff[Offsets.LogigOut5].ToString();           //Setup Option NVConfigSwitch_5    // Switch Output Port 5               Switch0-1
 
 			// Twenty messages of 32 bytes each, starting at 240: message n starts at 240 + (n - 1)
-			// x 32, so message 20 is at 848 and the block ends at 879. These literals must match
-			// Offsets.VocMess1 to VocMess20.
-			myNvram.VocMess1 = rMaps.BuildMessage(240);                                 //Vocab Messages NVKeyVocabMessage[20}          20@32
-			myNvram.VocMess2 = rMaps.BuildMessage(272);                                  
-			myNvram.VocMess3 = rMaps.BuildMessage(304);                                    
-			myNvram.VocMess4 = rMaps.BuildMessage(336);                                    
-			myNvram.VocMess5 = rMaps.BuildMessage(368);                                    
-			myNvram.VocMess6 = rMaps.BuildMessage(400);                                    
-			myNvram.VocMess7 = rMaps.BuildMessage(432);                                    
-			myNvram.VocMess8 = rMaps.BuildMessage(464);                                    
-			myNvram.VocMess9 = rMaps.BuildMessage(496);                                    
-			myNvram.VocMess10 = rMaps.BuildMessage(528);                                    
-			myNvram.VocMess11 = rMaps.BuildMessage(560);                                   
-			myNvram.VocMess12 = rMaps.BuildMessage(592);                                    
-			myNvram.VocMess13 = rMaps.BuildMessage(624);                                    
-			myNvram.VocMess14 = rMaps.BuildMessage(656);                                    
-			myNvram.VocMess15 = rMaps.BuildMessage(688);                                    
-			myNvram.VocMess16 = rMaps.BuildMessage(720);                                    
-			myNvram.VocMess17 = rMaps.BuildMessage(752);                                    
-			myNvram.VocMess18 = rMaps.BuildMessage(784);                                   
-			myNvram.VocMess19 = rMaps.BuildMessage(816);                                    
-			myNvram.VocMess20 = rMaps.BuildMessage(848);                                    
+			// x 32, so message 20 is at 848 and the block ends at 879.
+			myNvram.VocMess1 = rMaps.BuildMessage(Offsets.VocMess1);                                 //Vocab Messages NVKeyVocabMessage[20}          20@32
+			myNvram.VocMess2 = rMaps.BuildMessage(Offsets.VocMess2);                                  
+			myNvram.VocMess3 = rMaps.BuildMessage(Offsets.VocMess3);                                    
+			myNvram.VocMess4 = rMaps.BuildMessage(Offsets.VocMess4);                                    
+			myNvram.VocMess5 = rMaps.BuildMessage(Offsets.VocMess5);                                    
+			myNvram.VocMess6 = rMaps.BuildMessage(Offsets.VocMess6);                                    
+			myNvram.VocMess7 = rMaps.BuildMessage(Offsets.VocMess7);                                    
+			myNvram.VocMess8 = rMaps.BuildMessage(Offsets.VocMess8);                                    
+			myNvram.VocMess9 = rMaps.BuildMessage(Offsets.VocMess9);                                    
+			myNvram.VocMess10 = rMaps.BuildMessage(Offsets.VocMess10);                                    
+			myNvram.VocMess11 = rMaps.BuildMessage(Offsets.VocMess11);                                   
+			myNvram.VocMess12 = rMaps.BuildMessage(Offsets.VocMess12);                                    
+			myNvram.VocMess13 = rMaps.BuildMessage(Offsets.VocMess13);                                    
+			myNvram.VocMess14 = rMaps.BuildMessage(Offsets.VocMess14);                                    
+			myNvram.VocMess15 = rMaps.BuildMessage(Offsets.VocMess15);                                    
+			myNvram.VocMess16 = rMaps.BuildMessage(Offsets.VocMess16);                                    
+			myNvram.VocMess17 = rMaps.BuildMessage(Offsets.VocMess17);                                    
+			myNvram.VocMess18 = rMaps.BuildMessage(Offsets.VocMess18);                                   
+			myNvram.VocMess19 = rMaps.BuildMessage(Offsets.VocMess19);                                    
+			myNvram.VocMess20 = rMaps.BuildMessage(Offsets.VocMess20);                                    
 
 																						//CwName         // CW Message N
 			rMaps.PopulateCWID();													// Pass CW as string 30 chars
@@ -2534,140 +2532,140 @@ namespace DALDETRO
 			myNvram.IPMask = rMaps.BuildInternetAddress(Offsets.InternetMask);                         //INTERNET SETTINGS  Internet_IP_Mask        (904-907 @ 4)
 			myNvram.IPRouter = rMaps.BuildInternetAddress(Offsets.InternetRouter);                     //INTERNET SETTINGS  Internet_IP_Router      (908-911 @ 4)
 			// TCP is at 914 and UDP at 912, the reverse of the order in which they are assigned
-			// here. The literals must match Offsets.TcpPort and Offsets.UdpPort.
-			myNvram.IPTCPPortNum = rMaps.BuildInternetPorts(914);                                            //INTERNET SETTINGS  Internet_TCP_Port       (914-915 @ 2)
-			myNvram.IPUDPPortNum = rMaps.BuildInternetPorts(912);                                            //INTERNET SETTINGS  Internet_UDP_Port       (912=913 @ 2)
-			myNvram.IPUsername = rMaps.BuildUsername(916);                                                 //INTERNET SETTINGS  Internet_Username       (916-931 @ 16)
-			myNvram.IPPassword = rMaps.BuildPassword(932);                                                 //INTERNET SETTINGS  Internet_Password       (932-947 @ 16)
+			// here.
+			myNvram.IPTCPPortNum = rMaps.BuildInternetPorts(Offsets.TcpPort);                                            //INTERNET SETTINGS  Internet_TCP_Port       (914-915 @ 2)
+			myNvram.IPUDPPortNum = rMaps.BuildInternetPorts(Offsets.UdpPort);                                            //INTERNET SETTINGS  Internet_UDP_Port       (912=913 @ 2)
+			myNvram.IPUsername = rMaps.BuildUsername(Offsets.UserName);                                                 //INTERNET SETTINGS  Internet_Username       (916-931 @ 16)
+			myNvram.IPPassword = rMaps.BuildPassword(Offsets.Password);                                                 //INTERNET SETTINGS  Internet_Password       (932-947 @ 16)
 
 			rMaps.PopulateCourtesyTones();
 
 			// Twenty entries of 8 bytes, from 1012 to 1171. Entry n is at 1012 + (n - 1) x 8,
 			// which matches Offsets.SchedPos0 to SchedPos19.
-			myNvram.SchPos1 = rMaps.BuildScheduler(1012);                                                     //Program Scheduler ( MAX:23:99)
-			myNvram.SchPos2 = rMaps.BuildScheduler(1020);
-			myNvram.SchPos3 = rMaps.BuildScheduler(1028);
-			myNvram.SchPos4 = rMaps.BuildScheduler(1036);
-			myNvram.SchPos5 = rMaps.BuildScheduler(1044);
-			myNvram.SchPos6 = rMaps.BuildScheduler(1052);
-			myNvram.SchPos7 = rMaps.BuildScheduler(1060);
-			myNvram.SchPos8 = rMaps.BuildScheduler(1068);
-			myNvram.SchPos9 = rMaps.BuildScheduler(1076);
-			myNvram.SchPos10 = rMaps.BuildScheduler(1084);
-			myNvram.SchPos11 = rMaps.BuildScheduler(1092);
-			myNvram.SchPos12 = rMaps.BuildScheduler(1100);
-			myNvram.SchPos13 = rMaps.BuildScheduler(1108);
-			myNvram.SchPos14 = rMaps.BuildScheduler(1116);
-			myNvram.SchPos15 = rMaps.BuildScheduler(1124);
-			myNvram.SchPos16 = rMaps.BuildScheduler(1132);
-			myNvram.SchPos17 = rMaps.BuildScheduler(1140);
-			myNvram.SchPos18 = rMaps.BuildScheduler(1148);
-			myNvram.SchPos19 = rMaps.BuildScheduler(1156);
-			myNvram.SchPos20 = rMaps.BuildScheduler(1164);
+			myNvram.SchPos1 = rMaps.BuildScheduler(Offsets.SchedPos0);                                                     //Program Scheduler ( MAX:23:99)
+			myNvram.SchPos2 = rMaps.BuildScheduler(Offsets.SchedPos1);
+			myNvram.SchPos3 = rMaps.BuildScheduler(Offsets.SchedPos2);
+			myNvram.SchPos4 = rMaps.BuildScheduler(Offsets.SchedPos3);
+			myNvram.SchPos5 = rMaps.BuildScheduler(Offsets.SchedPos4);
+			myNvram.SchPos6 = rMaps.BuildScheduler(Offsets.SchedPos5);
+			myNvram.SchPos7 = rMaps.BuildScheduler(Offsets.SchedPos6);
+			myNvram.SchPos8 = rMaps.BuildScheduler(Offsets.SchedPos7);
+			myNvram.SchPos9 = rMaps.BuildScheduler(Offsets.SchedPos8);
+			myNvram.SchPos10 = rMaps.BuildScheduler(Offsets.SchedPos9);
+			myNvram.SchPos11 = rMaps.BuildScheduler(Offsets.SchedPos10);
+			myNvram.SchPos12 = rMaps.BuildScheduler(Offsets.SchedPos11);
+			myNvram.SchPos13 = rMaps.BuildScheduler(Offsets.SchedPos12);
+			myNvram.SchPos14 = rMaps.BuildScheduler(Offsets.SchedPos13);
+			myNvram.SchPos15 = rMaps.BuildScheduler(Offsets.SchedPos14);
+			myNvram.SchPos16 = rMaps.BuildScheduler(Offsets.SchedPos15);
+			myNvram.SchPos17 = rMaps.BuildScheduler(Offsets.SchedPos16);
+			myNvram.SchPos18 = rMaps.BuildScheduler(Offsets.SchedPos17);
+			myNvram.SchPos19 = rMaps.BuildScheduler(Offsets.SchedPos18);
+			myNvram.SchPos20 = rMaps.BuildScheduler(Offsets.SchedPos19);
 			// event macros
-			myNvram.EventMac1 = rMaps.BuildEvtMacro(1172);									        //Program Event Macros
+			myNvram.EventMac1 = rMaps.BuildEvtMacro(Offsets.EventMac0);									        //Program Event Macros
 			// Sixty event macros of 22 bytes each, starting at 1172. Macro n is at 1172 + (n - 1)
 			// x 22, so macro 60 is at 2470 and the block ends at 2491.
-			myNvram.EventMac2 = rMaps.BuildEvtMacro(1194);
-			myNvram.EventMac3 = rMaps.BuildEvtMacro(1216);
-			myNvram.EventMac4 = rMaps.BuildEvtMacro(1238);
-			myNvram.EventMac5 = rMaps.BuildEvtMacro(1260);
-			myNvram.EventMac6 = rMaps.BuildEvtMacro(1282);
-			myNvram.EventMac7 = rMaps.BuildEvtMacro(1304);
-			myNvram.EventMac8 = rMaps.BuildEvtMacro(1326);
-			myNvram.EventMac9 = rMaps.BuildEvtMacro(1348);
-			myNvram.EventMac10 = rMaps.BuildEvtMacro(1370);
-			myNvram.EventMac11 = rMaps.BuildEvtMacro(1392);
-			myNvram.EventMac12 = rMaps.BuildEvtMacro(1414);
-			myNvram.EventMac13 = rMaps.BuildEvtMacro(1436);
-			myNvram.EventMac14 = rMaps.BuildEvtMacro(1458);
-			myNvram.EventMac15 = rMaps.BuildEvtMacro(1480);
-			myNvram.EventMac16 = rMaps.BuildEvtMacro(1502);
-			myNvram.EventMac17 = rMaps.BuildEvtMacro(1524);
-			myNvram.EventMac18 = rMaps.BuildEvtMacro(1546);
-			myNvram.EventMac19 = rMaps.BuildEvtMacro(1568);
-			myNvram.EventMac20 = rMaps.BuildEvtMacro(1590);
-			myNvram.EventMac21 = rMaps.BuildEvtMacro(1612);
-			myNvram.EventMac22 = rMaps.BuildEvtMacro(1634);
-			myNvram.EventMac23 = rMaps.BuildEvtMacro(1656);
-			myNvram.EventMac24 = rMaps.BuildEvtMacro(1678);
-			myNvram.EventMac25 = rMaps.BuildEvtMacro(1700);
-			myNvram.EventMac26 = rMaps.BuildEvtMacro(1722);
-			myNvram.EventMac27 = rMaps.BuildEvtMacro(1744);
-			myNvram.EventMac28 = rMaps.BuildEvtMacro(1766);
-			myNvram.EventMac29 = rMaps.BuildEvtMacro(1788);
-			myNvram.EventMac30 = rMaps.BuildEvtMacro(1810);
-			myNvram.EventMac31 = rMaps.BuildEvtMacro(1832);
-			myNvram.EventMac32 = rMaps.BuildEvtMacro(1854);
-			myNvram.EventMac33 = rMaps.BuildEvtMacro(1876);
-			myNvram.EventMac34 = rMaps.BuildEvtMacro(1898);
-			myNvram.EventMac35 = rMaps.BuildEvtMacro(1920);
-			myNvram.EventMac36 = rMaps.BuildEvtMacro(1942);
-			myNvram.EventMac37 = rMaps.BuildEvtMacro(1964);
-			myNvram.EventMac38 = rMaps.BuildEvtMacro(1986);
-			myNvram.EventMac39 = rMaps.BuildEvtMacro(2008);
-			myNvram.EventMac40 = rMaps.BuildEvtMacro(2030);
-			myNvram.EventMac41 = rMaps.BuildEvtMacro(2052);
-			myNvram.EventMac42 = rMaps.BuildEvtMacro(2074);
-			myNvram.EventMac43 = rMaps.BuildEvtMacro(2096);
-			myNvram.EventMac44 = rMaps.BuildEvtMacro(2118);
-			myNvram.EventMac45 = rMaps.BuildEvtMacro(2140);
-			myNvram.EventMac46 = rMaps.BuildEvtMacro(2162);
-			myNvram.EventMac47 = rMaps.BuildEvtMacro(2184);
-			myNvram.EventMac48 = rMaps.BuildEvtMacro(2206);
-			myNvram.EventMac49 = rMaps.BuildEvtMacro(2228);
-			myNvram.EventMac50 = rMaps.BuildEvtMacro(2250);
-			myNvram.EventMac51 = rMaps.BuildEvtMacro(2272);
-			myNvram.EventMac52 = rMaps.BuildEvtMacro(2294);
-			myNvram.EventMac53 = rMaps.BuildEvtMacro(2316);
-			myNvram.EventMac54 = rMaps.BuildEvtMacro(2338);
-			myNvram.EventMac55 = rMaps.BuildEvtMacro(2360);
-			myNvram.EventMac56 = rMaps.BuildEvtMacro(2382);
-			myNvram.EventMac57 = rMaps.BuildEvtMacro(2404);
-			myNvram.EventMac58 = rMaps.BuildEvtMacro(2426);
-			myNvram.EventMac59 = rMaps.BuildEvtMacro(2448);
-			myNvram.EventMac60 = rMaps.BuildEvtMacro(2470);
+			myNvram.EventMac2 = rMaps.BuildEvtMacro(Offsets.EventMac1);
+			myNvram.EventMac3 = rMaps.BuildEvtMacro(Offsets.EventMac2);
+			myNvram.EventMac4 = rMaps.BuildEvtMacro(Offsets.EventMac3);
+			myNvram.EventMac5 = rMaps.BuildEvtMacro(Offsets.EventMac4);
+			myNvram.EventMac6 = rMaps.BuildEvtMacro(Offsets.EventMac5);
+			myNvram.EventMac7 = rMaps.BuildEvtMacro(Offsets.EventMac6);
+			myNvram.EventMac8 = rMaps.BuildEvtMacro(Offsets.EventMac7);
+			myNvram.EventMac9 = rMaps.BuildEvtMacro(Offsets.EventMac8);
+			myNvram.EventMac10 = rMaps.BuildEvtMacro(Offsets.EventMac9);
+			myNvram.EventMac11 = rMaps.BuildEvtMacro(Offsets.EventMac10);
+			myNvram.EventMac12 = rMaps.BuildEvtMacro(Offsets.EventMac11);
+			myNvram.EventMac13 = rMaps.BuildEvtMacro(Offsets.EventMac12);
+			myNvram.EventMac14 = rMaps.BuildEvtMacro(Offsets.EventMac13);
+			myNvram.EventMac15 = rMaps.BuildEvtMacro(Offsets.EventMac14);
+			myNvram.EventMac16 = rMaps.BuildEvtMacro(Offsets.EventMac15);
+			myNvram.EventMac17 = rMaps.BuildEvtMacro(Offsets.EventMac16);
+			myNvram.EventMac18 = rMaps.BuildEvtMacro(Offsets.EventMac17);
+			myNvram.EventMac19 = rMaps.BuildEvtMacro(Offsets.EventMac18);
+			myNvram.EventMac20 = rMaps.BuildEvtMacro(Offsets.EventMac19);
+			myNvram.EventMac21 = rMaps.BuildEvtMacro(Offsets.EventMac20);
+			myNvram.EventMac22 = rMaps.BuildEvtMacro(Offsets.EventMac21);
+			myNvram.EventMac23 = rMaps.BuildEvtMacro(Offsets.EventMac22);
+			myNvram.EventMac24 = rMaps.BuildEvtMacro(Offsets.EventMac23);
+			myNvram.EventMac25 = rMaps.BuildEvtMacro(Offsets.EventMac24);
+			myNvram.EventMac26 = rMaps.BuildEvtMacro(Offsets.EventMac25);
+			myNvram.EventMac27 = rMaps.BuildEvtMacro(Offsets.EventMac26);
+			myNvram.EventMac28 = rMaps.BuildEvtMacro(Offsets.EventMac27);
+			myNvram.EventMac29 = rMaps.BuildEvtMacro(Offsets.EventMac28);
+			myNvram.EventMac30 = rMaps.BuildEvtMacro(Offsets.EventMac29);
+			myNvram.EventMac31 = rMaps.BuildEvtMacro(Offsets.EventMac30);
+			myNvram.EventMac32 = rMaps.BuildEvtMacro(Offsets.EventMac31);
+			myNvram.EventMac33 = rMaps.BuildEvtMacro(Offsets.EventMac32);
+			myNvram.EventMac34 = rMaps.BuildEvtMacro(Offsets.EventMac33);
+			myNvram.EventMac35 = rMaps.BuildEvtMacro(Offsets.EventMac34);
+			myNvram.EventMac36 = rMaps.BuildEvtMacro(Offsets.EventMac35);
+			myNvram.EventMac37 = rMaps.BuildEvtMacro(Offsets.EventMac36);
+			myNvram.EventMac38 = rMaps.BuildEvtMacro(Offsets.EventMac37);
+			myNvram.EventMac39 = rMaps.BuildEvtMacro(Offsets.EventMac38);
+			myNvram.EventMac40 = rMaps.BuildEvtMacro(Offsets.EventMac39);
+			myNvram.EventMac41 = rMaps.BuildEvtMacro(Offsets.EventMac40);
+			myNvram.EventMac42 = rMaps.BuildEvtMacro(Offsets.EventMac41);
+			myNvram.EventMac43 = rMaps.BuildEvtMacro(Offsets.EventMac42);
+			myNvram.EventMac44 = rMaps.BuildEvtMacro(Offsets.EventMac43);
+			myNvram.EventMac45 = rMaps.BuildEvtMacro(Offsets.EventMac44);
+			myNvram.EventMac46 = rMaps.BuildEvtMacro(Offsets.EventMac45);
+			myNvram.EventMac47 = rMaps.BuildEvtMacro(Offsets.EventMac46);
+			myNvram.EventMac48 = rMaps.BuildEvtMacro(Offsets.EventMac47);
+			myNvram.EventMac49 = rMaps.BuildEvtMacro(Offsets.EventMac48);
+			myNvram.EventMac50 = rMaps.BuildEvtMacro(Offsets.EventMac49);
+			myNvram.EventMac51 = rMaps.BuildEvtMacro(Offsets.EventMac50);
+			myNvram.EventMac52 = rMaps.BuildEvtMacro(Offsets.EventMac51);
+			myNvram.EventMac53 = rMaps.BuildEvtMacro(Offsets.EventMac52);
+			myNvram.EventMac54 = rMaps.BuildEvtMacro(Offsets.EventMac53);
+			myNvram.EventMac55 = rMaps.BuildEvtMacro(Offsets.EventMac54);
+			myNvram.EventMac56 = rMaps.BuildEvtMacro(Offsets.EventMac55);
+			myNvram.EventMac57 = rMaps.BuildEvtMacro(Offsets.EventMac56);
+			myNvram.EventMac58 = rMaps.BuildEvtMacro(Offsets.EventMac57);
+			myNvram.EventMac59 = rMaps.BuildEvtMacro(Offsets.EventMac58);
+			myNvram.EventMac60 = rMaps.BuildEvtMacro(Offsets.EventMac59);
 
 			// Thirty user macros of 42 bytes each, starting at 2492. Macro n is at 2492 + (n - 1)
 			// x 42, so macro 30 is at 3710 and the block ends at 3751.
-			myNvram.UserMac1 = rMaps.BuildUsrMacro(2492);							                    // User Control
-			myNvram.UserMac2 = rMaps.BuildUsrMacro(2534);
-			myNvram.UserMac3 = rMaps.BuildUsrMacro(2576);
-			myNvram.UserMac4 = rMaps.BuildUsrMacro(2618);
-			myNvram.UserMac5 = rMaps.BuildUsrMacro(2660);
-			myNvram.UserMac6 = rMaps.BuildUsrMacro(2702);
-			myNvram.UserMac7 = rMaps.BuildUsrMacro(2744);
-			myNvram.UserMac8 = rMaps.BuildUsrMacro(2786);
-			myNvram.UserMac9 = rMaps.BuildUsrMacro(2828);
-			myNvram.UserMac10 = rMaps.BuildUsrMacro(2870);
-			myNvram.UserMac11 = rMaps.BuildUsrMacro(2912);
-			myNvram.UserMac12 = rMaps.BuildUsrMacro(2954);
-			myNvram.UserMac13 = rMaps.BuildUsrMacro(2996);
-			myNvram.UserMac14 = rMaps.BuildUsrMacro(3038);
-			myNvram.UserMac15 = rMaps.BuildUsrMacro(3080);
-			myNvram.UserMac16 = rMaps.BuildUsrMacro(3122);
-			myNvram.UserMac17 = rMaps.BuildUsrMacro(3164);
-			myNvram.UserMac18 = rMaps.BuildUsrMacro(3206);
-			myNvram.UserMac19 = rMaps.BuildUsrMacro(3248);
-			myNvram.UserMac20 = rMaps.BuildUsrMacro(3290);
-			myNvram.UserMac21 = rMaps.BuildUsrMacro(3332);
-			myNvram.UserMac22 = rMaps.BuildUsrMacro(3374);
-			myNvram.UserMac23 = rMaps.BuildUsrMacro(3416);
-			myNvram.UserMac24 = rMaps.BuildUsrMacro(3458);
-			myNvram.UserMac25 = rMaps.BuildUsrMacro(3500);
-			myNvram.UserMac26 = rMaps.BuildUsrMacro(3542);
-			myNvram.UserMac27 = rMaps.BuildUsrMacro(3584);
-			myNvram.UserMac28 = rMaps.BuildUsrMacro(3626);
-			myNvram.UserMac29 = rMaps.BuildUsrMacro(3668);
-			myNvram.UserMac30 = rMaps.BuildUsrMacro(3710);
+			myNvram.UserMac1 = rMaps.BuildUsrMacro(Offsets.UserMac0);							                    // User Control
+			myNvram.UserMac2 = rMaps.BuildUsrMacro(Offsets.UserMac1);
+			myNvram.UserMac3 = rMaps.BuildUsrMacro(Offsets.UserMac2);
+			myNvram.UserMac4 = rMaps.BuildUsrMacro(Offsets.UserMac3);
+			myNvram.UserMac5 = rMaps.BuildUsrMacro(Offsets.UserMac4);
+			myNvram.UserMac6 = rMaps.BuildUsrMacro(Offsets.UserMac5);
+			myNvram.UserMac7 = rMaps.BuildUsrMacro(Offsets.UserMac6);
+			myNvram.UserMac8 = rMaps.BuildUsrMacro(Offsets.UserMac7);
+			myNvram.UserMac9 = rMaps.BuildUsrMacro(Offsets.UserMac8);
+			myNvram.UserMac10 = rMaps.BuildUsrMacro(Offsets.UserMac9);
+			myNvram.UserMac11 = rMaps.BuildUsrMacro(Offsets.UserMac10);
+			myNvram.UserMac12 = rMaps.BuildUsrMacro(Offsets.UserMac11);
+			myNvram.UserMac13 = rMaps.BuildUsrMacro(Offsets.UserMac12);
+			myNvram.UserMac14 = rMaps.BuildUsrMacro(Offsets.UserMac13);
+			myNvram.UserMac15 = rMaps.BuildUsrMacro(Offsets.UserMac14);
+			myNvram.UserMac16 = rMaps.BuildUsrMacro(Offsets.UserMac15);
+			myNvram.UserMac17 = rMaps.BuildUsrMacro(Offsets.UserMac16);
+			myNvram.UserMac18 = rMaps.BuildUsrMacro(Offsets.UserMac17);
+			myNvram.UserMac19 = rMaps.BuildUsrMacro(Offsets.UserMac18);
+			myNvram.UserMac20 = rMaps.BuildUsrMacro(Offsets.UserMac19);
+			myNvram.UserMac21 = rMaps.BuildUsrMacro(Offsets.UserMac20);
+			myNvram.UserMac22 = rMaps.BuildUsrMacro(Offsets.UserMac21);
+			myNvram.UserMac23 = rMaps.BuildUsrMacro(Offsets.UserMac22);
+			myNvram.UserMac24 = rMaps.BuildUsrMacro(Offsets.UserMac23);
+			myNvram.UserMac25 = rMaps.BuildUsrMacro(Offsets.UserMac24);
+			myNvram.UserMac26 = rMaps.BuildUsrMacro(Offsets.UserMac25);
+			myNvram.UserMac27 = rMaps.BuildUsrMacro(Offsets.UserMac26);
+			myNvram.UserMac28 = rMaps.BuildUsrMacro(Offsets.UserMac27);
+			myNvram.UserMac29 = rMaps.BuildUsrMacro(Offsets.UserMac28);
+			myNvram.UserMac30 = rMaps.BuildUsrMacro(Offsets.UserMac29);
 
 			// Five paging tones of 4 bytes, from 3752 to 3771. The checksum bytes come straight
 			// after them.
-			myNvram.PagingTone1 = rMaps.BuildPagingTones(3752);
-			myNvram.PagingTone2 = rMaps.BuildPagingTones(3756);
-			myNvram.PagingTone3 = rMaps.BuildPagingTones(3760);
-			myNvram.PagingTone4 = rMaps.BuildPagingTones(3764);
-			myNvram.PagingTone5 = rMaps.BuildPagingTones(3768);
+			myNvram.PagingTone1 = rMaps.BuildPagingTones(Offsets.PageTone0);
+			myNvram.PagingTone2 = rMaps.BuildPagingTones(Offsets.PageTone1);
+			myNvram.PagingTone3 = rMaps.BuildPagingTones(Offsets.PageTone2);
+			myNvram.PagingTone4 = rMaps.BuildPagingTones(Offsets.PageTone3);
+			myNvram.PagingTone5 = rMaps.BuildPagingTones(Offsets.PageTone4);
 		}
 
 		/// <summary>
