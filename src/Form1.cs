@@ -21,7 +21,7 @@ namespace DALDETRO
 		/// Built once when the type loads, from the saved UsbVid and UsbPid settings. Changing
 		/// those settings while the program runs has no effect until it restarts.
 		/// </summary>
-		public static UsbDeviceFinder m_usbFinder = new UsbDeviceFinder((int)Settings.Default.UsbVid, (int)Settings.Default.UsbPid);
+		public static UsbDeviceFinder m_usbFinder = new UsbDeviceFinder(Settings.Default.UsbVid, Settings.Default.UsbPid);
 		public static IDeviceNotifier UsbDeviceNotifier = DeviceNotifier.OpenDeviceNotifier();
 		public static UsbDevice m_usbDevice;
 		/// <summary>
@@ -441,7 +441,6 @@ namespace DALDETRO
 					c4 = WorkBuff[3773];
 					WorkBuff[3772] =0;
 					WorkBuff[3773] = 0;
-					checksum = 0;
 					// Sums bytes 0 to 3773, which is the whole image including the zeroed checksum
 					// slot, and keeps the low 16 bits. For example, a byte total of 70000 gives
 					// 70000 - 65536 = 4464 = 0x1170, so byte 3772 must be 0x11 and byte 3773 must
@@ -572,7 +571,6 @@ namespace DALDETRO
 				// above stays open for the reply.
 				using (UsbEndpointWriter Usbwriter = writer)
 				{
-					int xfer = 0;
 					UsbTransfer usbLastTransfer;
 					// Sends the whole upload image as one asynchronous bulk transfer with a 100 ms
 					// timeout. A failed submit throws before anything is waited on or disposed.
@@ -589,8 +587,7 @@ namespace DALDETRO
 					System.Threading.Thread.Sleep(200);
 					if (!usbLastTransfer.IsCompleted) usbLastTransfer.Cancel();
 
-					ec = usbLastTransfer.Wait(out xfer);
-					bytesWritten = xfer;
+					ec = usbLastTransfer.Wait(out bytesWritten);
 					usbLastTransfer.Dispose();
 				}
 
@@ -609,16 +606,10 @@ namespace DALDETRO
 					ec = reader.Read(passback1, 2000, out nRead);
 				}
 				// Now check that the CAT-800 sent back the checksum correct signal.
-				Byte[] achkOK = new Byte[4];
-				achkOK[0] = passback1[0];
-				achkOK[1] = passback1[1];
-				achkOK[2] = passback1[2];
-				achkOK[3] = passback1[3];
-
 				// The first four bytes of the reply must match this fixed acknowledgement pattern
 				// exactly. Anything else, including no reply at all (passback1 then stays all
 				// zero), is reported as a checksum mismatch.
-				if ((achkOK[0] == 0x47) && (achkOK[1] == 0x4F) && (achkOK[2] == 0x4F) &&(achkOK[3] == 0x44))
+				if ((passback1[0] == 0x47) && (passback1[1] == 0x4F) && (passback1[2] == 0x4F) &&(passback1[3] == 0x44))
 				{
 					toolStripStatusLabel2.Text = "Bytes Transferred: " + bytesWritten;
 					MessageBox.Show("Checksum matched. Transfer Successful.", "CAT-800 USB Upload Data Transfer", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -2675,8 +2666,7 @@ namespace DALDETRO
 		/// </summary>
 		private void Form1_Paint(object sender, PaintEventArgs e)
 		{
-			Pen mypen = new Pen(Color.Black, 4);
-			mypen.Width = 8;							// Draw width
+			Pen mypen = new Pen(Color.Black, 8);
 			e.Graphics.DrawLine(mypen, 0, 48, Width, 48);
 			mypen.Dispose();
 		}
