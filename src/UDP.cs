@@ -151,7 +151,7 @@ namespace DALDETRO
             int remainingTimeout = 5000;
             int sendLen, rxLen = 0;
             int msElapsed = 0;
-            Boolean                     result = IPAddress.TryParse(txtPublicAddress.Text, out ip);
+            IPAddress.TryParse(txtPublicAddress.Text, out ip);
 
             IPEndPoint                  RemoteEP = new IPEndPoint(ip, Convert.ToInt32(NV.IPUDPPortNum));
             EndPoint                    RxEP = RemoteEP;
@@ -187,7 +187,6 @@ namespace DALDETRO
         }
         private void btnReceive_Click(object sender, EventArgs e)
         {
-            nvRam                       NV = new nvRam();
             Form1                       F1 = new Form1();
 
             Cursor.Current = Cursors.WaitCursor;
@@ -210,7 +209,6 @@ namespace DALDETRO
         }
         private void btnUpload_Click(object sender, EventArgs e)
         {
-            nvRam                       NV = new nvRam();
             UpLoad                      UL = new UpLoad();
 
             Cursor.Current = Cursors.WaitCursor;
@@ -305,7 +303,7 @@ namespace DALDETRO
             {
                 for (int i = 0; i < 512; i++)
                 {
-                    data[i] = UpLoad.ByteBuffer[(ulong)pckOfs + (ulong)i];
+                    data[i] = UpLoad.ByteBuffer[pckOfs + i];
                 }
             }
             return data;
@@ -335,46 +333,42 @@ namespace DALDETRO
 
         private void btnSntpUpdate_Click(object sender, EventArgs e)
         {
-            nvRam                       NV = new nvRam();
-
-            Boolean                     Result = false;
-
-            Result = SendCommandPacketOnly(Opcodes.Sntp, (byte)1, (byte)2, (byte)3);
+            SendCommandPacketOnly(Opcodes.Sntp, 1, 2, 3);
         }
 
         private byte[] CreateLoginPacket(Opcodes opCode, string data)
         {
             string[] login      = data.Split(',');
-            byte[] JunkBuffer   = new byte[40];     //create a 40 byte array
+            byte[] buffer   = new byte[40];     //create a 40 byte array
 
-            JunkBuffer[0] = 0;
-            JunkBuffer[1] = (byte)opCode;
-            JunkBuffer[2] = 0xAC;
-            JunkBuffer[3] = 0xCA;
+            buffer[0] = 0;
+            buffer[1] = (byte)opCode;
+            buffer[2] = 0xAC;
+            buffer[3] = 0xCA;
             for (int i = 0; i < login[0].Length && i < 16; i++)
             {
-                JunkBuffer[i + 4] = Convert.ToByte(login[0][i]);
+                buffer[i + 4] = Convert.ToByte(login[0][i]);
             }
-            JunkBuffer[20] = 0x2C;
+            buffer[20] = 0x2C;
             for (int i = 0; i < login[1].Length && i < 16; i++)
             {
-                JunkBuffer[i + 21] = Convert.ToByte(login[1][i]);
+                buffer[i + 21] = Convert.ToByte(login[1][i]);
             }
-            JunkBuffer[37] = 0X3B;
+            buffer[37] = 0X3B;
 
-            return JunkBuffer;
+            return buffer;
         }
 
         private byte[] CreateLogoutPacket(Opcodes opCode)
         {
-            byte[] JunkBuffer = new byte[5];                                //create a 5 byte array
+            byte[] buffer = new byte[5];                                //create a 5 byte array
 
-            JunkBuffer[0] = 0;
-            JunkBuffer[1] = (byte)opCode;                                   //command      
-            JunkBuffer[2] = 0xAC;                                           //just a dummy variable
-            JunkBuffer[3] = 0xCA;                                           //just a dummy variable
-            JunkBuffer[4] = 0X3B;                                           //just a dummy variable
-            return JunkBuffer;
+            buffer[0] = 0;
+            buffer[1] = (byte)opCode;                                   //command      
+            buffer[2] = 0xAC;                                           //just a dummy variable
+            buffer[3] = 0xCA;                                           //just a dummy variable
+            buffer[4] = 0X3B;                                           //just a dummy variable
+            return buffer;
         }
 
         private byte[] CreateDataPacket(int blockNr, byte[] data)
@@ -383,7 +377,7 @@ namespace DALDETRO
             byte[] buffer = new byte[4 + data.Length];
 
             buffer[0] = 0;
-            buffer[1] = 3;                                          // documented opcode for data
+            buffer[1] = (byte)Opcodes.Data;
             buffer[2] = (byte)((blockNr >> 8) & 0xFF);              // 0x00FF
             buffer[3] = (byte)(blockNr & 0xFF);                     // 0x00FF
 
@@ -416,7 +410,7 @@ namespace DALDETRO
                     int opCode = recBuff[2] << 8 & 0xff00 | recBuff[3];
                     if (opCode == currentBlock)
                     {
-                        WriteData(recBuff, 4, (int)(rxLen - 4));
+                        WriteData(recBuff, 4, rxLen - 4);
                         SndBuff = CreateAckPacket(currentBlock++);
                         sendLen = socket.SendTo(SndBuff, SndBuff.Length, SocketFlags.None, RemoteEP);
                     }
@@ -454,14 +448,14 @@ namespace DALDETRO
         }
         public void WriteData(byte[] rec, ushort offset, int len)
         {
-            ushort block = (ushort)(Convert.ToUInt16(rec[2] << 8 | rec[3]));
+            ushort block = Convert.ToUInt16(rec[2] << 8 | rec[3]);
             if (block < 11)
             {
                 if( block > 0 ) block = (ushort)(block - 1); 
                 uint blockPtr = (uint)(block * 512);
                 for (int i=0; i<len && i<512; i++)
                 {
-                    WorkBuff[(ulong)blockPtr + (ulong)i] = rec[i + (int)offset];
+                    WorkBuff[blockPtr + i] = rec[i + offset];
                 }
             }
         }
@@ -494,7 +488,7 @@ namespace DALDETRO
             byte[] buffer = new byte[4];
 
             buffer[0] = 0;
-            buffer[1] = 4;// documented opcode for ack
+            buffer[1] = (byte)Opcodes.Ack;
             buffer[2] = (byte)((blockNr >> 8) & 0xFF);
             buffer[3] = (byte)(blockNr & 0xFF);
 
@@ -502,12 +496,7 @@ namespace DALDETRO
         }
         private byte IntegerToBinaryCodedDecimal(int value)
         {
-            int                         Nibble0 = value % 10;
-            int                         Nibble1 = value / 10;
-            byte                        bcd1 = (byte)Nibble0;
-            int                         bcd2 = Nibble1 << 4;
-            
-            return (byte)( bcd1 + bcd2);
+            return (byte)(value % 10 + (value / 10 << 4));
         }
         private Boolean SendCommandPacketOnly(Opcodes opCode, byte var1, byte var2, byte var3)
         {
@@ -599,9 +588,8 @@ namespace DALDETRO
 
         private void btnSetCATClock_Click_1(object sender, EventArgs e)
         {
-            Boolean Result = false;
             Cursor.Current = Cursors.WaitCursor;
-            Result = SendCommandPacketOnly(Opcodes.SetClock, (byte)1, (byte)2, (byte)3);
+            SendCommandPacketOnly(Opcodes.SetClock, 1, 2, 3);
             Cursor.Current = Cursors.Default;
         }
 
